@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class nextPointIA : MonoBehaviour
+{
+	
+	public Transform[] targets;
+	public int nodo;
+	
+	// Start is called before the first frame update
+	void Start()
+	{
+		
+	}
+
+	private void OnTriggerEnter(Collider other) 
+	{
+		// A new waypoint is chosen each time an NPC touches this trigger, so the NPC keeps
+		// wandering.
+		if(other.gameObject.tag == "NPC")//si el objeto que entro en contacto con algun target es un npc, asignarle un nuevo objetivo aleatorio.
+		{	
+			// The int overload excludes the upper bound, so targets must hold at least 10 entries.
+			nodo = Random.Range(0,10);
+			
+			other.gameObject.GetComponent<scriptNav>().objetivo=targets[nodo];
+
+		}
+	}
+}
