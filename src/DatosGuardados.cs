@@ -548,6 +548,25 @@ public class DatosGuardados : MonoBehaviour
         this.personaje3.gameObject.SetActive(true);
     }
     /// <summary>
+    /// Stores the grade to study under "gradoTemp", which the classes and the exam read. Only an
+    /// unlocked grade is stored, that is one not above "grado", which passed exams raise; a locked
+    /// grade keeps the earlier choice.
+    /// </summary>
+    public void seleccionarGrado(int grado)
+    {
+        if (grado <= PlayerPrefs.GetInt("grado"))
+        {
+            PlayerPrefs.SetInt("gradoTemp", grado);
+        }
+    }
+    /// <summary>
+    /// Stores the avatar, 1 to 7, under "personaje"; the campus keeps only that one.
+    /// </summary>
+    public void seleccionarPersonaje(int personaje)
+    {
+        PlayerPrefs.SetInt("personaje", personaje);
+    }
+    /// <summary>
     /// Keeps the loading panel up for a fixed time after start, then shows the main menu; with the
     /// value 3 passed from Start, the menu appears after three seconds of scaled time.
     /// </summary>
