@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using personaje;
@@ -67,8 +68,14 @@ public class CampusTests : Escena
         var objetivo = navegacion.objetivo;
         Host.Enter(punto.gameObject, Jugador());
         Assert.Same(objetivo, navegacion.objetivo);
-        Host.Enter(punto.gameObject, npc);
-        Assert.Same(punto.targets[punto.nodo], navegacion.objetivo);
+        var elegidos = new HashSet<Transform>();
+        for (int vez = 0; vez < 20; vez++)
+        {
+            Host.Enter(punto.gameObject, npc);
+            Assert.Same(punto.targets[punto.nodo], navegacion.objetivo);
+            elegidos.Add(navegacion.objetivo);
+        }
+        Assert.True(elegidos.Count > 1);
         navegacion.objetivo.position = new Vector3(7, 0, 1);
         Host.Frame();
         Assert.Equal(new Vector3(7, 0, 1), npc.GetComponent<NavMeshAgent>().destination);
