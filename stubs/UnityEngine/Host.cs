@@ -73,8 +73,8 @@ namespace UnityEngine
             return gameObject;
         }
 
-        /// <summary>One frame at the next time step: Start for new scripts, Update for every active one, then the coroutines
-        /// that are ready, then the scene loads.</summary>
+        /// <summary>One frame at the next time step: Start for new scripts, Update for every active
+        /// one, then the coroutines that are ready, then the scene loads.</summary>
         public static void Frame()
         {
             Time.deltaTime = frames == 0 ? 0f : FrameTime;
