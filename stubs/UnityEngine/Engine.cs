@@ -49,16 +49,26 @@ namespace UnityEngine
     public static class PlayerPrefs
     {
         private static string FilePath => Path.Combine(Application.persistentDataPath, "PlayerPrefs.txt");
+        private static string readFrom;
+        private static Dictionary<string, int> prefs;
 
-        private static Dictionary<string, int> Read() => !File.Exists(FilePath) ? new Dictionary<string, int>()
-            : File.ReadAllLines(FilePath).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1], CultureInfo.InvariantCulture));
+        /// <summary>Read from the file once, and again only when persistentDataPath moves.</summary>
+        private static Dictionary<string, int> Read()
+        {
+            if (readFrom != FilePath)
+            {
+                readFrom = FilePath;
+                prefs = !File.Exists(FilePath) ? new Dictionary<string, int>()
+                    : File.ReadAllLines(FilePath).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1], CultureInfo.InvariantCulture));
+            }
+            return prefs;
+        }
 
         public static int GetInt(string key) => Read().TryGetValue(key, out int value) ? value : 0;
 
         public static void SetInt(string key, int value)
         {
-            var prefs = Read();
-            prefs[key] = value;
+            Read()[key] = value;
             Directory.CreateDirectory(Application.persistentDataPath);
             File.WriteAllLines(FilePath, prefs.Select(pair => pair.Key + "=" + pair.Value.ToString(CultureInfo.InvariantCulture)));
         }
