@@ -141,11 +141,21 @@ public class CampusTests : Escena
         Assert.True((bool)animador["TocaSuelo"]);
         Assert.Equal(0f, avatar.transform.position.y);
 
+        Host.SetAxis("Vertical", -1);
+        for (int frame = 0; frame < 50; frame++)
+        {
+            Host.Frame();
+            Assert.True((float)animador["Speed"] <= 1.0001f);
+        }
+        Assert.Equal(8f, personaje.HorizontalVelocity.magnitude, 3);
+        Assert.Equal(135f, avatar.transform.eulerAngles.y, 3);
+
         Host.SetAxis("Horizontal", 0);
+        Host.SetAxis("Vertical", 0);
         Host.Run(1);
         Assert.Equal(0f, personaje.HorizontalVelocity.magnitude);
         Assert.Equal(0f, (float)animador["Speed"]);
-        Assert.Equal(90f, avatar.transform.eulerAngles.y, 3);
+        Assert.Equal(135f, avatar.transform.eulerAngles.y, 3);
     }
 
     static float Cumbre(GameObject avatar, float segundosPulsado)

@@ -50,11 +50,12 @@ namespace personaje
 
         /// <summary>
         /// Speeds up toward input * MaxHorizontalSpeed at Acceleration, and slows down to a stop at
-        /// Decceleration when there is no input.
+        /// Decceleration when there is no input. The input's length is capped at 1, so two axes held
+        /// at once still give MaxHorizontalSpeed at most.
         /// </summary>
         private void UpdateHorizontalVelocity()
         {
-            Vector3 input = MovementInput.SetY(0.0f);
+            Vector3 input = Vector3.ClampMagnitude(MovementInput.SetY(0.0f), 1.0f);
             float rate = input.magnitude > 0.0f ? MovementSettings.Acceleration : MovementSettings.Decceleration;
             HorizontalVelocity = Vector3.MoveTowards(HorizontalVelocity, input * MovementSettings.MaxHorizontalSpeed, rate * Time.deltaTime);
         }

@@ -22,6 +22,13 @@ namespace UnityEngine
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
 
+        /// <summary>The vector, shortened to maxLength when it is longer.</summary>
+        public static Vector3 ClampMagnitude(Vector3 vector, float maxLength)
+        {
+            float length = vector.magnitude;
+            return length > maxLength ? vector * (maxLength / length) : vector;
+        }
+
         /// <summary>Moves current toward target by at most maxDistanceDelta, landing on it exactly.</summary>
         public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
         {
