@@ -6,8 +6,8 @@ using UnityEngine.UI;
 /// <summary>
 /// Drives the class buttons of both campuses. Each claseN method is a toggle: one press enters the
 /// class and the next press leaves it. Its EmpezarClaseN or TerminarClaseN coroutine finishes the
-/// change after a delay. Cameras are switched only by activating and deactivating their
-/// GameObjects.
+/// change after a delay; each press first stops the one still pending. Cameras are switched only
+/// by activating and deactivating their GameObjects.
 /// </summary>
 public class EmpezarClaseCamaras : MonoBehaviour
 {
@@ -222,6 +222,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase1()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             // Entry order: main camera off, board camera on, virtual camera 1 on. Camera 2 is
@@ -284,6 +285,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase2()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
@@ -336,6 +338,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase3()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
@@ -387,6 +390,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase4()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
@@ -438,6 +442,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase5() 
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
@@ -489,6 +494,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase6() 
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
@@ -540,6 +546,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase7()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
@@ -593,6 +600,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase8()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
@@ -642,6 +650,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase9()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
@@ -695,6 +704,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase10()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
@@ -744,6 +754,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase11()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
@@ -795,6 +806,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase12()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
@@ -844,6 +856,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase13()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
@@ -895,6 +908,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase14()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
@@ -944,6 +958,7 @@ public class EmpezarClaseCamaras : MonoBehaviour
     /// </summary>
     public void clase15()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
@@ -991,16 +1006,17 @@ public class EmpezarClaseCamaras : MonoBehaviour
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 16 on campus B with the S5 B cameras.
+    /// Enters or leaves class 16 on campus B with the S8 B cameras.
     /// </summary>
     public void clase16()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S8CamaraVirtual1B.gameObject.SetActive(true);
+            S8CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase16txt.text = "salir";
             StartCoroutine(EmpezarClase16(1));
@@ -1010,23 +1026,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase16(1));
             clase16Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S8CamaraVirtual1B.gameObject.SetActive(true);
+            S8CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase16Vista.
+    /// One second after entering, swaps S8 B camera 1 for camera 2 and shows clase16Vista.
     /// </summary>
     IEnumerator EmpezarClase16(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S8CamaraVirtual1B.gameObject.SetActive(false);
+        S8CamaraVirtual2B.gameObject.SetActive(true);
         clase16Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus B main camera, turns the S5 B and board
+    /// One second after leaving, returns to the campus B main camera, turns the S8 B and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase16(int seconds)
@@ -1034,22 +1050,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S8CamaraVirtual1B.gameObject.SetActive(false);
+        S8CamaraVirtual2B.gameObject.SetActive(false);
         clase16txt.text = "Empezar clase 16";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 17 on campus A with the S6 A cameras.
+    /// Enters or leaves class 17 on campus A with the S7 A cameras.
     /// </summary>
     public void clase17()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S7CamaraVirtual1A.gameObject.SetActive(true);
+            S7CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase17txt.text = "salir";
             StartCoroutine(EmpezarClase17(1));
@@ -1059,25 +1076,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase17(1));
             clase17Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S7CamaraVirtual1A.gameObject.SetActive(true);
+            S7CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
 
     }
 
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase17Vista.
+    /// One second after entering, swaps S7 A camera 1 for camera 2 and shows clase17Vista.
     /// </summary>
     IEnumerator EmpezarClase17(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S7CamaraVirtual1A.gameObject.SetActive(false);
+        S7CamaraVirtual2A.gameObject.SetActive(true);
         clase17Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalA, turns the S6 A and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalA, turns the S7 A and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase17(int seconds)
@@ -1085,22 +1102,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S7CamaraVirtual1A.gameObject.SetActive(false);
+        S7CamaraVirtual2A.gameObject.SetActive(false);
         clase17txt.text = "Empezar clase 17";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 18 on campus B with the S5 B cameras.
+    /// Enters or leaves class 18 on campus B with the S9 B cameras.
     /// </summary>
     public void clase18()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S9CamaraVirtual1B.gameObject.SetActive(true);
+            S9CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase18txt.text = "salir";
             StartCoroutine(EmpezarClase18(1));
@@ -1110,23 +1128,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase18(1));
             clase18Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S9CamaraVirtual1B.gameObject.SetActive(true);
+            S9CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase18Vista.
+    /// One second after entering, swaps S9 B camera 1 for camera 2 and shows clase18Vista.
     /// </summary>
     IEnumerator EmpezarClase18(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S9CamaraVirtual1B.gameObject.SetActive(false);
+        S9CamaraVirtual2B.gameObject.SetActive(true);
         clase18Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalB, turns the S5 B and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalB, turns the S9 B and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase18(int seconds)
@@ -1134,22 +1152,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S9CamaraVirtual1B.gameObject.SetActive(false);
+        S9CamaraVirtual2B.gameObject.SetActive(false);
         clase18txt.text = "Empezar clase 18";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 19 on campus A with the S6 A cameras.
+    /// Enters or leaves class 19 on campus A with the S8 A cameras.
     /// </summary>
     public void clase19()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S8CamaraVirtual1A.gameObject.SetActive(true);
+            S8CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase19txt.text = "salir";
             StartCoroutine(EmpezarClase19(1));
@@ -1159,23 +1178,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase19(1));
             clase19Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S8CamaraVirtual1A.gameObject.SetActive(true);
+            S8CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase19Vista.
+    /// One second after entering, swaps S8 A camera 1 for camera 2 and shows clase19Vista.
     /// </summary>
     IEnumerator EmpezarClase19(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S8CamaraVirtual1A.gameObject.SetActive(false);
+        S8CamaraVirtual2A.gameObject.SetActive(true);
         clase19Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus A main camera, turns the S6 A and board
+    /// One second after leaving, returns to the campus A main camera, turns the S8 A and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase19(int seconds)
@@ -1183,24 +1202,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S8CamaraVirtual1A.gameObject.SetActive(false);
+        S8CamaraVirtual2A.gameObject.SetActive(false);
         clase19txt.text = "Empezar clase 19";
         controles.gameObject.SetActive(true);
 
     }
 
     /// <summary>
-    /// Enters or leaves class 20 on campus B with the S5 B cameras.
+    /// Enters or leaves class 20 on campus B with the S10 B cameras.
     /// </summary>
     public void clase20()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S10CamaraVirtual1B.gameObject.SetActive(true);
+            S10CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase20txt.text = "salir";
             StartCoroutine(EmpezarClase20(1));
@@ -1210,23 +1230,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase20(1));
             clase20Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S10CamaraVirtual1B.gameObject.SetActive(true);
+            S10CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase20Vista.
+    /// One second after entering, swaps S10 B camera 1 for camera 2 and shows clase20Vista.
     /// </summary>
     IEnumerator EmpezarClase20(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S10CamaraVirtual1B.gameObject.SetActive(false);
+        S10CamaraVirtual2B.gameObject.SetActive(true);
         clase20Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus B main camera, turns the S5 B and board
+    /// One second after leaving, returns to the campus B main camera, turns the S10 B and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase20(int seconds)
@@ -1234,22 +1254,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S10CamaraVirtual1B.gameObject.SetActive(false);
+        S10CamaraVirtual2B.gameObject.SetActive(false);
         clase20txt.text = "Empezar clase 20";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 21 on campus A with the S6 A cameras.
+    /// Enters or leaves class 21 on campus A with the S9 A cameras.
     /// </summary>
     public void clase21()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S9CamaraVirtual1A.gameObject.SetActive(true);
+            S9CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase21txt.text = "salir";
             StartCoroutine(EmpezarClase21(1));
@@ -1259,23 +1280,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase21(1));
             clase21Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S9CamaraVirtual1A.gameObject.SetActive(true);
+            S9CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase21Vista.
+    /// One second after entering, swaps S9 A camera 1 for camera 2 and shows clase21Vista.
     /// </summary>
     IEnumerator EmpezarClase21(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S9CamaraVirtual1A.gameObject.SetActive(false);
+        S9CamaraVirtual2A.gameObject.SetActive(true);
         clase21Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalA, turns the S6 A and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalA, turns the S9 A and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase21(int seconds)
@@ -1283,22 +1304,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S9CamaraVirtual1A.gameObject.SetActive(false);
+        S9CamaraVirtual2A.gameObject.SetActive(false);
         clase21txt.text = "Empezar clase 21";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 22 on campus B with the S5 B cameras.
+    /// Enters or leaves class 22 on campus B with the S11 B cameras.
     /// </summary>
     public void clase22()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S11CamaraVirtual1B.gameObject.SetActive(true);
+            S11CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase22txt.text = "salir";
             StartCoroutine(EmpezarClase22(1));
@@ -1308,23 +1330,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase22(1));
             clase22Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S11CamaraVirtual1B.gameObject.SetActive(true);
+            S11CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase22Vista.
+    /// One second after entering, swaps S11 B camera 1 for camera 2 and shows clase22Vista.
     /// </summary>
     IEnumerator EmpezarClase22(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S11CamaraVirtual1B.gameObject.SetActive(false);
+        S11CamaraVirtual2B.gameObject.SetActive(true);
         clase22Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalB, turns the S5 B and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalB, turns the S11 B and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase22(int seconds)
@@ -1332,23 +1354,24 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S11CamaraVirtual1B.gameObject.SetActive(false);
+        S11CamaraVirtual2B.gameObject.SetActive(false);
         clase22txt.text = "Empezar clase 22";
         controles.gameObject.SetActive(true);
 
     }
     /// <summary>
-    /// Enters or leaves class 23 on campus A with the S6 A cameras.
+    /// Enters or leaves class 23 on campus A with the S10 A cameras.
     /// </summary>
     public void clase23()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S10CamaraVirtual1A.gameObject.SetActive(true);
+            S10CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase23txt.text = "salir";
             StartCoroutine(EmpezarClase23(1));
@@ -1358,25 +1381,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase23(1));
             clase23Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S10CamaraVirtual1A.gameObject.SetActive(true);
+            S10CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
 
     }
 
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase23Vista.
+    /// One second after entering, swaps S10 A camera 1 for camera 2 and shows clase23Vista.
     /// </summary>
     IEnumerator EmpezarClase23(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S10CamaraVirtual1A.gameObject.SetActive(false);
+        S10CamaraVirtual2A.gameObject.SetActive(true);
         clase23Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus A main camera, turns the S6 A and board
+    /// One second after leaving, returns to the campus A main camera, turns the S10 A and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase23(int seconds)
@@ -1384,22 +1407,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S10CamaraVirtual1A.gameObject.SetActive(false);
+        S10CamaraVirtual2A.gameObject.SetActive(false);
         clase23txt.text = "Empezar clase 23";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 24 on campus B with the S5 B cameras.
+    /// Enters or leaves class 24 on campus B with the S12 B cameras.
     /// </summary>
     public void clase24()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S12CamaraVirtual1B.gameObject.SetActive(true);
+            S12CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase24txt.text = "salir";
             StartCoroutine(EmpezarClase24(1));
@@ -1409,23 +1433,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase24(1));
             clase24Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S12CamaraVirtual1B.gameObject.SetActive(true);
+            S12CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase24Vista.
+    /// One second after entering, swaps S12 B camera 1 for camera 2 and shows clase24Vista.
     /// </summary>
     IEnumerator EmpezarClase24(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S12CamaraVirtual1B.gameObject.SetActive(false);
+        S12CamaraVirtual2B.gameObject.SetActive(true);
         clase24Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus B main camera, turns the S5 B and board
+    /// One second after leaving, returns to the campus B main camera, turns the S12 B and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase24(int seconds)
@@ -1433,22 +1457,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S12CamaraVirtual1B.gameObject.SetActive(false);
+        S12CamaraVirtual2B.gameObject.SetActive(false);
         clase24txt.text = "Empezar clase 24";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 25 on campus A with the S6 A cameras.
+    /// Enters or leaves class 25 on campus A with the S11 A cameras.
     /// </summary>
     public void clase25()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S11CamaraVirtual1A.gameObject.SetActive(true);
+            S11CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase25txt.text = "salir";
             StartCoroutine(EmpezarClase25(1));
@@ -1458,25 +1483,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase25(1));
             clase25Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S11CamaraVirtual1A.gameObject.SetActive(true);
+            S11CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
 
     }
 
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase25Vista.
+    /// One second after entering, swaps S11 A camera 1 for camera 2 and shows clase25Vista.
     /// </summary>
     IEnumerator EmpezarClase25(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S11CamaraVirtual1A.gameObject.SetActive(false);
+        S11CamaraVirtual2A.gameObject.SetActive(true);
         clase25Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalA, turns the S6 A and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalA, turns the S11 A and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase25(int seconds)
@@ -1484,24 +1509,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S11CamaraVirtual1A.gameObject.SetActive(false);
+        S11CamaraVirtual2A.gameObject.SetActive(false);
         clase25txt.text = "Empezar clase 25";
         controles.gameObject.SetActive(true);
 
     }
 
     /// <summary>
-    /// Enters or leaves class 26 on campus B with the S5 B cameras.
+    /// Enters or leaves class 26 on campus B with the S13 B cameras.
     /// </summary>
     public void clase26()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S13CamaraVirtual1B.gameObject.SetActive(true);
+            S13CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase26txt.text = "salir";
             StartCoroutine(EmpezarClase26(1));
@@ -1511,23 +1537,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase26(1));
             clase26Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S13CamaraVirtual1B.gameObject.SetActive(true);
+            S13CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase26Vista.
+    /// One second after entering, swaps S13 B camera 1 for camera 2 and shows clase26Vista.
     /// </summary>
     IEnumerator EmpezarClase26(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S13CamaraVirtual1B.gameObject.SetActive(false);
+        S13CamaraVirtual2B.gameObject.SetActive(true);
         clase26Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalB, turns the S5 B and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalB, turns the S13 B and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase26(int seconds)
@@ -1535,22 +1561,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S13CamaraVirtual1B.gameObject.SetActive(false);
+        S13CamaraVirtual2B.gameObject.SetActive(false);
         clase26txt.text = "Empezar clase 26";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 27 on campus A with the S6 A cameras.
+    /// Enters or leaves class 27 on campus A with the S12 A cameras.
     /// </summary>
     public void clase27()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S12CamaraVirtual1A.gameObject.SetActive(true);
+            S12CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase27txt.text = "salir";
             StartCoroutine(EmpezarClase27(1));
@@ -1560,25 +1587,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase27(1));
             clase27Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S12CamaraVirtual1A.gameObject.SetActive(true);
+            S12CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
 
     }
 
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase27Vista.
+    /// One second after entering, swaps S12 A camera 1 for camera 2 and shows clase27Vista.
     /// </summary>
     IEnumerator EmpezarClase27(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S12CamaraVirtual1A.gameObject.SetActive(false);
+        S12CamaraVirtual2A.gameObject.SetActive(true);
         clase27Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus A main camera, turns the S6 A and board
+    /// One second after leaving, returns to the campus A main camera, turns the S12 A and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase27(int seconds)
@@ -1586,24 +1613,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S12CamaraVirtual1A.gameObject.SetActive(false);
+        S12CamaraVirtual2A.gameObject.SetActive(false);
         clase27txt.text = "Empezar clase 27";
         controles.gameObject.SetActive(true);
 
     }
 
     /// <summary>
-    /// Enters or leaves class 28 on campus B with the S5 B cameras.
+    /// Enters or leaves class 28 on campus B with the S14 B cameras.
     /// </summary>
     public void clase28()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S14CamaraVirtual1B.gameObject.SetActive(true);
+            S14CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase28txt.text = "salir";
             StartCoroutine(EmpezarClase28(1));
@@ -1613,23 +1641,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase28(1));
             clase28Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S14CamaraVirtual1B.gameObject.SetActive(true);
+            S14CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase28Vista.
+    /// One second after entering, swaps S14 B camera 1 for camera 2 and shows clase28Vista.
     /// </summary>
     IEnumerator EmpezarClase28(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S14CamaraVirtual1B.gameObject.SetActive(false);
+        S14CamaraVirtual2B.gameObject.SetActive(true);
         clase28Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus B main camera, turns the S5 B and board
+    /// One second after leaving, returns to the campus B main camera, turns the S14 B and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase28(int seconds)
@@ -1637,22 +1665,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S14CamaraVirtual1B.gameObject.SetActive(false);
+        S14CamaraVirtual2B.gameObject.SetActive(false);
         clase28txt.text = "Empezar clase 28";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 29 on campus A with the S6 A cameras.
+    /// Enters or leaves class 29 on campus A with the S13 A cameras.
     /// </summary>
     public void clase29()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S13CamaraVirtual1A.gameObject.SetActive(true);
+            S13CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase29txt.text = "salir";
             StartCoroutine(EmpezarClase29(1));
@@ -1662,25 +1691,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase29(1));
             clase29Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S13CamaraVirtual1A.gameObject.SetActive(true);
+            S13CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
 
     }
 
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase29Vista.
+    /// One second after entering, swaps S13 A camera 1 for camera 2 and shows clase29Vista.
     /// </summary>
     IEnumerator EmpezarClase29(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S13CamaraVirtual1A.gameObject.SetActive(false);
+        S13CamaraVirtual2A.gameObject.SetActive(true);
         clase29Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalA, turns the S6 A and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalA, turns the S13 A and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase29(int seconds)
@@ -1688,22 +1717,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S13CamaraVirtual1A.gameObject.SetActive(false);
+        S13CamaraVirtual2A.gameObject.SetActive(false);
         clase29txt.text = "Empezar clase 29";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 30 on campus B with the S5 B cameras.
+    /// Enters or leaves class 30 on campus B with the S15 B cameras.
     /// </summary>
     public void clase30()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S15CamaraVirtual1B.gameObject.SetActive(true);
+            S15CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase30txt.text = "salir";
             StartCoroutine(EmpezarClase30(1));
@@ -1713,23 +1743,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase30(1));
             clase30Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S15CamaraVirtual1B.gameObject.SetActive(true);
+            S15CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase30Vista.
+    /// One second after entering, swaps S15 B camera 1 for camera 2 and shows clase30Vista.
     /// </summary>
     IEnumerator EmpezarClase30(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S15CamaraVirtual1B.gameObject.SetActive(false);
+        S15CamaraVirtual2B.gameObject.SetActive(true);
         clase30Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalB, turns the S5 B and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalB, turns the S15 B and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase30(int seconds)
@@ -1737,22 +1767,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S15CamaraVirtual1B.gameObject.SetActive(false);
+        S15CamaraVirtual2B.gameObject.SetActive(false);
         clase30txt.text = "Empezar clase 30";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 31 on campus A with the S6 A cameras.
+    /// Enters or leaves class 31 on campus A with the S14 A cameras.
     /// </summary>
     public void clase31()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S14CamaraVirtual1A.gameObject.SetActive(true);
+            S14CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase31txt.text = "salir";
             StartCoroutine(EmpezarClase31(1));
@@ -1762,25 +1793,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase31(1));
             clase31Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S14CamaraVirtual1A.gameObject.SetActive(true);
+            S14CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
 
     }
 
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase31Vista.
+    /// One second after entering, swaps S14 A camera 1 for camera 2 and shows clase31Vista.
     /// </summary>
     IEnumerator EmpezarClase31(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S14CamaraVirtual1A.gameObject.SetActive(false);
+        S14CamaraVirtual2A.gameObject.SetActive(true);
         clase31Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus A main camera, turns the S6 A and board
+    /// One second after leaving, returns to the campus A main camera, turns the S14 A and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase31(int seconds)
@@ -1788,23 +1819,24 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S14CamaraVirtual1A.gameObject.SetActive(false);
+        S14CamaraVirtual2A.gameObject.SetActive(false);
         clase31txt.text = "Empezar clase 31";
         controles.gameObject.SetActive(true);
 
     }
     /// <summary>
-    /// Enters or leaves class 32 on campus B with the S5 B cameras.
+    /// Enters or leaves class 32 on campus B with the S16 B cameras.
     /// </summary>
     public void clase32()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S16CamaraVirtual1B.gameObject.SetActive(true);
+            S16CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase32txt.text = "salir";
             StartCoroutine(EmpezarClase32(1));
@@ -1814,23 +1846,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase32(1));
             clase32Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S16CamaraVirtual1B.gameObject.SetActive(true);
+            S16CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase32Vista.
+    /// One second after entering, swaps S16 B camera 1 for camera 2 and shows clase32Vista.
     /// </summary>
     IEnumerator EmpezarClase32(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S16CamaraVirtual1B.gameObject.SetActive(false);
+        S16CamaraVirtual2B.gameObject.SetActive(true);
         clase32Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to the campus B main camera, turns the S5 B and board
+    /// One second after leaving, returns to the campus B main camera, turns the S16 B and board
     /// cameras off, and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase32(int seconds)
@@ -1838,22 +1870,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S16CamaraVirtual1B.gameObject.SetActive(false);
+        S16CamaraVirtual2B.gameObject.SetActive(false);
         clase32txt.text = "Empezar clase 32";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 33 on campus A with the S6 A cameras.
+    /// Enters or leaves class 33 on campus A with the S15 A cameras.
     /// </summary>
     public void clase33()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalA.gameObject.SetActive(false);
             camaraTableroA.gameObject.SetActive(true);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S15CamaraVirtual1A.gameObject.SetActive(true);
+            S15CamaraVirtual2A.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase33txt.text = "salir";
             StartCoroutine(EmpezarClase33(1));
@@ -1863,25 +1896,25 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase33(1));
             clase33Vista.gameObject.SetActive(false);
-            S6CamaraVirtual1A.gameObject.SetActive(true);
-            S6CamaraVirtual2A.gameObject.SetActive(false);
+            S15CamaraVirtual1A.gameObject.SetActive(true);
+            S15CamaraVirtual2A.gameObject.SetActive(false);
             activo = 0;
         }
 
     }
 
     /// <summary>
-    /// One second after entering, swaps S6 A camera 1 for camera 2 and shows clase33Vista.
+    /// One second after entering, swaps S15 A camera 1 for camera 2 and shows clase33Vista.
     /// </summary>
     IEnumerator EmpezarClase33(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(true);
+        S15CamaraVirtual1A.gameObject.SetActive(false);
+        S15CamaraVirtual2A.gameObject.SetActive(true);
         clase33Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalA, turns the S6 A and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalA, turns the S15 A and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase33(int seconds)
@@ -1889,22 +1922,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalA.gameObject.SetActive(true);
         camaraTableroA.gameObject.SetActive(false);
-        S6CamaraVirtual1A.gameObject.SetActive(false);
-        S6CamaraVirtual2A.gameObject.SetActive(false);
+        S15CamaraVirtual1A.gameObject.SetActive(false);
+        S15CamaraVirtual2A.gameObject.SetActive(false);
         clase33txt.text = "Empezar clase 33";
         controles.gameObject.SetActive(true);
     }
     /// <summary>
-    /// Enters or leaves class 34 on campus B with the S5 B cameras.
+    /// Enters or leaves class 34 on campus B with the S17 B cameras.
     /// </summary>
     public void clase34()
     {
+        StopAllCoroutines();
         if (activo == 0)
         {
             camaraPrincipalB.gameObject.SetActive(false);
             camaraTableroB.gameObject.SetActive(true);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S17CamaraVirtual1B.gameObject.SetActive(true);
+            S17CamaraVirtual2B.gameObject.SetActive(false);
             controles.gameObject.SetActive(false);
             clase34txt.text = "salir";
             StartCoroutine(EmpezarClase34(1));
@@ -1914,23 +1948,23 @@ public class EmpezarClaseCamaras : MonoBehaviour
         {
             StartCoroutine(TerminarClase34(1));
             clase34Vista.gameObject.SetActive(false);
-            S5CamaraVirtual1B.gameObject.SetActive(true);
-            S5CamaraVirtual2B.gameObject.SetActive(false);
+            S17CamaraVirtual1B.gameObject.SetActive(true);
+            S17CamaraVirtual2B.gameObject.SetActive(false);
             activo = 0;
         }
     }
     /// <summary>
-    /// One second after entering, swaps S5 B camera 1 for camera 2 and shows clase34Vista.
+    /// One second after entering, swaps S17 B camera 1 for camera 2 and shows clase34Vista.
     /// </summary>
     IEnumerator EmpezarClase34(int seconds)
     {
         yield return new WaitForSeconds(seconds);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(true);
+        S17CamaraVirtual1B.gameObject.SetActive(false);
+        S17CamaraVirtual2B.gameObject.SetActive(true);
         clase34Vista.gameObject.SetActive(true);
     }
     /// <summary>
-    /// One second after leaving, returns to camaraPrincipalB, turns the S5 B and board cameras off,
+    /// One second after leaving, returns to camaraPrincipalB, turns the S17 B and board cameras off,
     /// and resets the label and controls.
     /// </summary>
     IEnumerator TerminarClase34(int seconds)
@@ -1938,8 +1972,8 @@ public class EmpezarClaseCamaras : MonoBehaviour
         yield return new WaitForSeconds(seconds);
         camaraPrincipalB.gameObject.SetActive(true);
         camaraTableroB.gameObject.SetActive(false);
-        S5CamaraVirtual1B.gameObject.SetActive(false);
-        S5CamaraVirtual2B.gameObject.SetActive(false);
+        S17CamaraVirtual1B.gameObject.SetActive(false);
+        S17CamaraVirtual2B.gameObject.SetActive(false);
         clase34txt.text = "Empezar clase 34";
         controles.gameObject.SetActive(true);
 

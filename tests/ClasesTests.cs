@@ -79,6 +79,7 @@ public class ClasesTests : Escena
         var clases = Crear<EmpezarClaseCamaras>();
         var virtuales = typeof(EmpezarClaseCamaras).GetFields().Where(f => f.Name.Contains("CamaraVirtual")).ToArray();
         Func<string, int> encendidas = numero => virtuales.Count(f => f.Name.Contains("CamaraVirtual" + numero) && On((Transform)f.GetValue(clases)));
+        var usadas = new System.Collections.Generic.HashSet<string>();
         for (int n = 1; n <= 34; n++)
         {
             bool sedeA = n <= 2 || (n >= 5 && n % 2 == 1);
@@ -91,6 +92,7 @@ public class ClasesTests : Escena
             Assert.True(!On(principal) && On(tablero) && !On(clases.controles), "clase" + n);
             Assert.Equal("salir", texto.text.ToLowerInvariant());
             Assert.Equal((1, 0), (encendidas("1"), encendidas("2")));
+            Assert.True(usadas.Add(virtuales.Single(f => On((Transform)f.GetValue(clases))).Name), "clase" + n);
             Host.Run(1);
             Assert.True(On(vista));
             Assert.Equal((0, 1), (encendidas("1"), encendidas("2")));
@@ -102,6 +104,20 @@ public class ClasesTests : Escena
             Assert.Equal("Empezar clase " + n, texto.text);
             Assert.Equal((0, 0), (encendidas("1"), encendidas("2")));
         }
+
+        // Pressing again within the second drops the handover still pending.
+        Pulsar(clases, "clase5");
+        Host.Run(0.5f);
+        Pulsar(clases, "clase5");
+        Host.Run(1);
+        Assert.False(On(clases.clase5Vista));
+        Pulsar(clases, "clase5");
+        Host.Run(0.5f);
+        Pulsar(clases, "clase5");
+        Host.Run(0.5f);
+        Pulsar(clases, "clase5");
+        Host.Run(1);
+        Assert.True(On(clases.clase5Vista) && !On(clases.camaraPrincipalA) && !On(clases.controles));
     }
 
     /// <summary>Answers the ten questions, the first aciertos of them rightly, by the grade's answer key.</summary>

@@ -141,6 +141,8 @@ namespace UnityEngine
 
         internal static void StopCoroutines(GameObject gameObject) => routines.RemoveAll(r => r.owner.gameObject == gameObject);
 
+        internal static void StopCoroutines(MonoBehaviour owner) => routines.RemoveAll(r => r.owner == owner);
+
         internal static void StartCoroutine(MonoBehaviour owner, IEnumerator body)
         {
             var routine = new Routine { owner = owner, body = body };

@@ -114,6 +114,11 @@ namespace UnityEngine
         {
             Host.StartCoroutine(this, routine);
         }
+
+        public void StopAllCoroutines()
+        {
+            Host.StopCoroutines(this);
+        }
     }
 
     /// <summary>Yielded from a coroutine, it waits that much game time.</summary>
