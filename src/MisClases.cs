@@ -118,9 +118,7 @@ public class MisClases : MonoBehaviour
 			clase4.text="- Clase 32 en el salón 16 de la sede B";
 			clase5.text="- Clase 33 en el salón 15 de la sede B";
 			clase6.text="- Clase 34 en el salón 17 de la sede B";
-			// For grade 5 the exam line shows whenever "grado" is anything other than 6, not only
-			// when it equals 5.
-			if(PlayerPrefs.GetInt("grado")!=6)
+			if(PlayerPrefs.GetInt("grado")==5)
 			{
 				evaluacion.text="- Tienes evaluación en el salón 13 de la sede A.";
 			}

@@ -25,7 +25,7 @@ public class ClasesTests : Escena
     public void MisClases_EvaluacionSoloEnElGradoDelEstudianteYSinLineasViejas()
     {
         var lista = Crear<MisClases>();
-        foreach (var (gradoTemp, grado, muestra) in new[] { (0, 0, true), (0, 1, false), (1, 2, false), (4, 4, true), (5, 5, true), (5, 6, false) })
+        foreach (var (gradoTemp, grado, muestra) in new[] { (0, 0, true), (0, 1, false), (1, 2, false), (4, 4, true), (5, 5, true), (5, 4, false), (5, 6, false) })
         {
             PlayerPrefs.SetInt("gradoTemp", gradoTemp);
             PlayerPrefs.SetInt("grado", grado);
