@@ -234,65 +234,65 @@ public class evaluaciones : MonoBehaviour
         //gradoTemp guarda el numero de grado que le mando desde el menu
         //con los numeros lo hace elegir de forma aleatoria
 
-        num1=Random.Range(0, 19);
+        num1=Random.Range(0, 20);
 
-        num2 = Random.Range(0, 19);
+        num2 = Random.Range(0, 20);
 
         // Draws again until this index differs from every earlier one. Each later loop checks
         // against all previously chosen indices, so the ten questions never repeat within one
         // quiz.
         while (num1 == num2)
         {
-            num2 = Random.Range(0, 19);
+            num2 = Random.Range(0, 20);
         }
 
-        num3 = Random.Range(0, 19);
+        num3 = Random.Range(0, 20);
 
         while (num1 == num3 || num2 == num3)
         {
-            num3 = Random.Range(0, 19);
+            num3 = Random.Range(0, 20);
         }
 
-        num4 = Random.Range(0, 19);
+        num4 = Random.Range(0, 20);
         while (num1 == num4 || num2 == num4 || num3 == num4)
         {
-            num4 =  Random.Range(0, 19);
+            num4 =  Random.Range(0, 20);
         }
 
-        num5 = Random.Range(0, 19);
+        num5 = Random.Range(0, 20);
         while (num1 == num5 || num2 == num5 || num3 == num5 || num4 == num5)
         {
-            num5 = Random.Range(0, 19);
+            num5 = Random.Range(0, 20);
         }
 
-        num6 = Random.Range(0, 19);
+        num6 = Random.Range(0, 20);
         while (num1 == num6 || num2 == num6 || num3 == num6 || num4 == num6 || num5 == num6)
         {
-            num6 =  Random.Range(0, 19);
+            num6 =  Random.Range(0, 20);
         }
 
-        num7 = Random.Range(0, 19);
+        num7 = Random.Range(0, 20);
         while (num1 == num7 || num2 == num7 || num3 == num7 || num4 == num7 || num5 == num7 || num6 == num7)
         {
-            num7 = Random.Range(0, 19);
+            num7 = Random.Range(0, 20);
         }
 
-        num8 = Random.Range(0, 19);
+        num8 = Random.Range(0, 20);
         while (num1 == num8 || num2 == num8 || num3 == num8 || num4 == num8 || num5 == num8 || num6 == num8 || num7 == num8)
         {
-            num8 = Random.Range(0, 19);
+            num8 = Random.Range(0, 20);
         }
 
-        num9 = Random.Range(0, 19);
+        num9 = Random.Range(0, 20);
         while (num1 == num9 || num2 == num9 || num3 == num9 || num4 == num9 || num5 == num9 || num6 == num9 || num7 == num9 || num8 == num9)
         {
-            num9 = Random.Range(0, 19);
+            num9 = Random.Range(0, 20);
         }
 
-        num10 = Random.Range(0, 19);
+        num10 = Random.Range(0, 20);
         while (num1 == num10 || num2 == num10 || num3 == num10 || num4 == num10 || num5 == num10 || num6 == num10 || num7 == num10 || num8 == num10 || num9 == num10)
         {
-            num10 = Random.Range(0, 19);
+            num10 = Random.Range(0, 20);
         }
 
 
