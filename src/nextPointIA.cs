@@ -18,8 +18,8 @@ public class nextPointIA : MonoBehaviour
 		// wandering.
 		if(other.gameObject.tag == "NPC")//si el objeto que entro en contacto con algun target es un npc, asignarle un nuevo objetivo aleatorio.
 		{	
-			// The int overload excludes the upper bound, so targets must hold at least 10 entries.
-			nodo = Random.Range(0,10);
+			// The int overload excludes the upper bound, so every entry of targets can be drawn.
+			nodo = Random.Range(0,targets.Length);
 			
 			other.gameObject.GetComponent<scriptNav>().objetivo=targets[nodo];
 
