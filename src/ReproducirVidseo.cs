@@ -67,6 +67,7 @@ public class ReproducirVidseo : MonoBehaviour
             _Video.Write(www.bytes, 0, www.bytes.Length);
             _Video.Close();
         }
+        www.Dispose();
 
         // Reproducir el video
         Handheld.PlayFullScreenMovie(playVideoFile, bgColor, controlMode, scalingMode);

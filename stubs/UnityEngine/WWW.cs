@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public class WWW
+    public class WWW : IDisposable
     {
         private static readonly HttpClient client = new HttpClient();
         /// <summary>Downloads not yet finished; while there are any, frames keep pace with real time.</summary>
@@ -27,6 +27,9 @@ namespace UnityEngine
         public float progress => isDone ? 1f : total > 0 ? (float)Interlocked.Read(ref received) / total : 0f;
         public byte[] bytes => download.IsCompletedSuccessfully ? download.Result : new byte[0];
         public string error => download.IsFaulted ? download.Exception.InnerException.Message : null;
+
+        /// <summary>The stand-in holds only managed memory, which the collector frees.</summary>
+        public void Dispose() { }
 
         private async Task<byte[]> Fetch(string url)
         {
