@@ -589,8 +589,6 @@ public class DatosGuardados : MonoBehaviour
         // Polls once per frame until the scene has been swapped in; after activation this object
         // is destroyed with the old scene, which ends the coroutine.
         while(!ao.isDone){
-            // Maps the 0 to 0.9 load range onto 0 to 1; for example, a progress of 0.45 gives 0.5.
-            Mathf.Clamp01(ao.progress / 0.9f);
             if(ao.progress == 0.9f){
                 ao.allowSceneActivation = true;
             }
@@ -603,7 +601,6 @@ public class DatosGuardados : MonoBehaviour
         ao.allowSceneActivation = false;
 
         while(!ao.isDone){
-            Mathf.Clamp01(ao.progress / 0.9f);
             if(ao.progress == 0.9f){
                 ao.allowSceneActivation = true;
             }

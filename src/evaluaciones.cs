@@ -1318,10 +1318,6 @@ public class evaluaciones : MonoBehaviour
         ao.allowSceneActivation = false;
         while (!ao.isDone)
         {
-            // Converts the 0 to 0.9 load range into 0 to 1. For example, a progress of 0.45 gives
-            // 0.5. The value is only computed here and never shown.
-            float carga = Mathf.Clamp01(ao.progress / 0.9f);  //porcentaje de carga
-            
             // Activation is allowed only when progress equals 0.9 exactly. Until then the loop
             // keeps yielding one frame at a time.
             if (ao.progress == 0.9f)

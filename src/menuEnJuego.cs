@@ -66,7 +66,6 @@ public class menuEnJuego : MonoBehaviour
         ao.allowSceneActivation = false;
 
         while(!ao.isDone){
-            Mathf.Clamp01(ao.progress / 0.9f);
             if(ao.progress == 0.9f){
                 ao.allowSceneActivation = true;
             }
@@ -79,7 +78,6 @@ public class menuEnJuego : MonoBehaviour
         ao.allowSceneActivation = false;
 
         while(!ao.isDone){
-            Mathf.Clamp01(ao.progress / 0.9f);
             if(ao.progress == 0.9f){
                 ao.allowSceneActivation = true;
             }
@@ -96,7 +94,6 @@ public class menuEnJuego : MonoBehaviour
         ao.allowSceneActivation = false;
 
         while(!ao.isDone){
-            Mathf.Clamp01(ao.progress / 0.9f);
             if(ao.progress == 0.9f){
                 ao.allowSceneActivation = true;
             }

@@ -60,7 +60,6 @@ public class menuPrincipal : MonoBehaviour
 
 		while (!ao.isDone)
 		{
-			float progress = Mathf.Clamp01(ao.progress / 0.9f);
 			if (ao.progress == 0.9f)
 			{
 				ao.allowSceneActivation = true;

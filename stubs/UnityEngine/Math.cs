@@ -51,7 +51,6 @@ namespace UnityEngine
     public static class Mathf
     {
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
-        public static float Clamp01(float value) => Clamp(value, 0f, 1f);
         public static float LerpUnclamped(float a, float b, float t) => a + (b - a) * t;
         public static float Max(float a, float b) => a > b ? a : b;
     }
