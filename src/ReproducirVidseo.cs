@@ -37,9 +37,7 @@ public class ReproducirVidseo : MonoBehaviour
     /// </summary>
     IEnumerator DownloadAndPlayVideo()
     {
-        string playVideoFile = videoFile;
-
-        playVideoFile = "file://" + videoFile;
+        string playVideoFile = "file://" + videoFile;
 
         // Iniciar la descarga del video
         WWW www = new WWW(urlVideo);
